@@ -26,12 +26,11 @@ namespace IssueReproduction
             {
                 // A null or non-IControlWithAButton context leaves no button source, so AButton is
                 // cleared.
-                if (e.NewValue != null && e.NewValue is IControlWithAButton)
+                if (e.NewValue is IControlWithAButton)
                 {
                     // Reads DataContext rather than e.NewValue; both hold the same object inside
                     // this handler.
-                    IControlWithAButton controlWithButton = (IControlWithAButton)this.DataContext;
-                    AButton = controlWithButton.TheButton;
+                    AButton = ((IControlWithAButton)this.DataContext).TheButton;
                 }
                 else
                     AButton = null; // We can sometimes get a Context Changed event when the Context is null
