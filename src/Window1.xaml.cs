@@ -45,12 +45,12 @@ namespace IssueReproduction
         /// Each click builds a fresh panel and raises a change, since a new instance never equals
         /// the old reference.
         /// </summary>
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void CreateButton_Click(object sender, RoutedEventArgs e)
         {
             MyUserControl = new UserControl1();
         }
 
-        private void Button_Click_2(object sender, RoutedEventArgs e)
+        private void ClearButton_Click(object sender, RoutedEventArgs e)
         {
             // Clearing to null notifies bindings so the hosted panel is dropped.
             MyUserControl = null;
